@@ -1,0 +1,7 @@
+namespace Updater;
+
+/// <summary>
+/// Declares no members, so it carries no state or behavior.
+/// </summary>
+internal class Dialog {
+}
